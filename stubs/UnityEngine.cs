@@ -18,7 +18,6 @@ public static class PlayerPrefs {
     public static bool HasKey (string key) { return ints.ContainsKey(key); }
     public static void SetInt (string key, int value) { ints[key] = value; }
     public static int GetInt (string key) { return ints[key]; }
-    public static void DeleteKey (string key) { ints.Remove(key); }
 }
 
 // No browser: the address goes to the console.

@@ -6,7 +6,6 @@ using Xunit;
 public class Popup {
     [Fact]
     public void AcceptThenOkRecordsConsent () {
-        PlayerPrefs.DeleteKey("GDRPEnable");
         var popup = new GDRPPopupCallbacks { AccetptButton = new(), AfterAccetpt = new(), OkButton = new(), AfterOk = new() };
         popup.Start();
         Assert.Equal(0, PlayerPrefs.GetInt("GDRPEnable"));
